@@ -1,0 +1,6 @@
+namespace ScanProcess.ServiceReferenceFaxServer {
+    
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class CompositeType {
+    }
+}
