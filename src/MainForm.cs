@@ -47,6 +47,11 @@ namespace ScanProcess
         //傳真
         private void btnSendFax_Click(object sender, EventArgs e)
         {
+            if (!File.Exists(txtImage.Text))
+            {
+                lblResult.Text = "Image file not found";
+                return;
+            }
             string strFaxImage = Path.Combine(Path.GetTempPath(), "ScanProcessFax.tif");
             using (Bitmap bitPage = new Bitmap(txtImage.Text))
             using (Bitmap bitFax = m_FaxProcess.ChangeImageSize(bitPage))
@@ -85,7 +90,7 @@ namespace ScanProcess
         //產生條碼頁
         private void btnBarcode_Click(object sender, EventArgs e)
         {
-            picBarcode.Image = m_BarcodePage.GenerateBarcodes(new List<string>(txtBarcodes.Lines));
+            picBarcode.Image = m_BarcodePage.GenerateBarcodes(new List<string>(txtBarcodes.Text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)));
         }
     }
 }
