@@ -30,8 +30,10 @@ namespace ScanProcess
       {
         Bitmap bitBarcode = GenerateBarcodeImage(strQrcode, m_iBarWidth, m_iBarHeight);
         graphics.DrawImage(bitBarcode, GetPointFromIndex(m_idx));
+        bitBarcode.Dispose();
         m_idx++;
       }
+      graphics.Dispose();
       
       return bitA4;
     }

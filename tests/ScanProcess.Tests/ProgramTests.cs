@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using ScanProcess.Fax;
 using Xunit;
 using ZXing;
@@ -14,10 +15,12 @@ namespace ScanProcess.Tests
             Assert.Equal("http://127.0.0.1:8733/FaxServer/Service.svc", MainForm.GetServiceModelFromName("BasicHttpBinding_IService").Uri.ToString());
         }
 
-        [Fact]
-        public void ChangeImageSize_FitsAnA4PageToFaxWidth()
+        [Theory]
+        [InlineData(PixelFormat.Format32bppArgb)]
+        [InlineData(PixelFormat.Format1bppIndexed)]
+        public void ChangeImageSize_FitsAnA4PageToFaxWidth(PixelFormat format)
         {
-            using (Bitmap page = new Bitmap(2480, 3508))
+            using (Bitmap page = new Bitmap(2480, 3508, format))
             using (Bitmap fax = new FaxProcess().ChangeImageSize(page))
             {
                 Assert.Equal(new Size(1728, 2444), fax.Size);
