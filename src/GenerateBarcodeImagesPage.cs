@@ -52,15 +52,13 @@ namespace ScanProcess
     /// </summary>
     public Bitmap GenerateBarcodeImage(string strText, int iWidth, int iHeight)
     {
-      string contents = strText;
-
       var writer = new BarcodeWriter();
       writer.Format = BarcodeFormat.CODE_128;
       writer.Options.Height = iHeight;
       writer.Options.Width = iWidth;
       // PureBarcode omits the human-readable text under the bars.
       writer.Options.PureBarcode = true;
-      return writer.Write(contents);
+      return writer.Write(strText);
     }
   }
 }

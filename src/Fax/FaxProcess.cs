@@ -69,7 +69,7 @@ namespace ScanProcess.Fax
             int height = (_OldImage.Height * 1728) / _OldImage.Width;
 
             // 轉換大小 (an indexed scan is drawn on a 24-bit image, as Graphics can't draw on an indexed one)
-            Bitmap new_image = new Bitmap(1728, (int)height, (_OldImage.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format24bppRgb : _OldImage.PixelFormat);
+            Bitmap new_image = new Bitmap(1728, height, (_OldImage.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format24bppRgb : _OldImage.PixelFormat);
 
             // Height keeps the aspect ratio at a fixed width of 1728 using integer math, which
             // truncates. For example, 2480x3508 becomes 1728x2444 (3508*1728/2480 = 2444.2). A
@@ -104,7 +104,6 @@ namespace ScanProcess.Fax
         //驗證剩餘點數
         public int CheckPageEnoughPoint(string strUUID, int iPageCount)
         {
-            var client = MainForm.GetServiceModelFromName("BasicHttpBinding_IService");
             string strResult = m_FaxServer.CheckPageEnoughPoint(strUUID,iPageCount);
             var json = JsonConvert.DeserializeObject<Dictionary<string, object>>(strResult);
             int iResult = Convert.ToInt32(json["Result"].ToString());
