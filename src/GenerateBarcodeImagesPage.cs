@@ -14,24 +14,24 @@ namespace ScanProcess
     /// <summary>
     /// A4サイズに出力するバーコードイメージを作成する。
     /// </summary>
-    /// <param name="strQrcodeList">QRCode文字列</param>
-    public Bitmap GenerateBarcodes(List<string> strQrcodeList)
+    /// <param name="strBarcodeList">バーコード文字列</param>
+    public Bitmap GenerateBarcodes(List<string> strBarcodeList)
     {
       Bitmap bitA4 = new Bitmap(ConfigInfo.m_siA4Size.Width, ConfigInfo.m_siA4Size.Height);
       Graphics graphics = Graphics.FromImage(bitA4);
-      int m_idx = 0;
-      int m_iBarWidth = m_iPerWidth - (MARGIN * 2);
-      int m_iBarHeight = m_iPerHeight - (MARGIN * 2);
+      int iIndex = 0;
+      int iBarWidth = m_iPerWidth - (MARGIN * 2);
+      int iBarHeight = m_iPerHeight - (MARGIN * 2);
       // Halving leaves each barcode half its cell's inner height, so vertical gaps separate rows.
-      m_iBarHeight = m_iBarHeight / 2;
+      iBarHeight = iBarHeight / 2;
 
       // Items past the 48th get rows below the page height and are not visible.
-      foreach (string strQrcode in strQrcodeList)
+      foreach (string strBarcode in strBarcodeList)
       {
-        Bitmap bitBarcode = GenerateBarcodeImage(strQrcode, m_iBarWidth, m_iBarHeight);
-        graphics.DrawImage(bitBarcode, GetPointFromIndex(m_idx));
+        Bitmap bitBarcode = GenerateBarcodeImage(strBarcode, iBarWidth, iBarHeight);
+        graphics.DrawImage(bitBarcode, GetPointFromIndex(iIndex));
         bitBarcode.Dispose();
-        m_idx++;
+        iIndex++;
       }
       graphics.Dispose();
       
